@@ -1,0 +1,18 @@
+using DG.Tweening;
+using Il2CppInspector.DLL;
+using Il2CppInspector.DWARF;
+
+namespace DG.Tweening
+{
+    // Token: 0x02000004 RID: 4
+    [Token(Token = "0x02000004")]
+    public enum HandlesType
+    {
+        // Token: 0x0400000A RID: 10
+        [Token(Token = "0x0400000A")]
+        Free,
+        // Token: 0x0400000B RID: 11
+        [Token(Token = "0x0400000B")]
+        Full
+    }
+}
