@@ -1,6 +1,5 @@
 using DG.Tweening;
-using Il2CppInspector.DLL;
-using Il2CppInspector.DWARF;
+using Cpp2ILInjected;
 
 namespace DG.Tweening
 {
