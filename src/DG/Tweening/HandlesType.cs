@@ -1,4 +1,3 @@
-using DG.Tweening;
 using Cpp2ILInjected;
 
 namespace DG.Tweening
